@@ -268,9 +268,11 @@ namespace ZalmeVel.Tests
 					var timer = new System.Windows.Forms.Timer { Interval = 200 };
 					timer.Tick += (sender, e) =>
 					{
-						box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
-						if (box != null)
-							box.Close();
+						foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open != form).ToList())
+						{
+							box = open;
+							open.Close();
+						}
 					};
 					timer.Start();
 					Item(form, item).PerformClick();
