@@ -22,6 +22,17 @@ namespace ZalmeVel.Tests
 		static readonly BlockingCollection<Action> tests = new BlockingCollection<Action>();
 		static readonly string site = Serve();
 
+		static Form1Tests()
+		{
+			Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+			new Thread(() =>
+			{
+				SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+				foreach (Action test in tests.GetConsumingEnumerable())
+					test();
+			}) { IsBackground = true }.Start();
+		}
+
 		static void OnUiThread(Action test)
 		{
 			Exception failure = null;
@@ -64,13 +75,6 @@ namespace ZalmeVel.Tests
 						call.Response.Close();
 					});
 				}
-			}) { IsBackground = true }.Start();
-			Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
-			new Thread(() =>
-			{
-				SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-				foreach (Action test in tests.GetConsumingEnumerable())
-					test();
 			}) { IsBackground = true }.Start();
 			return prefix;
 		}
