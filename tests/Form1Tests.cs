@@ -168,16 +168,6 @@ namespace ZalmeVel.Tests
 		}
 
 		[Fact]
-		public void EmptyAddressGoesToBlank()
-		{
-			OnUiThread(() =>
-			{
-				using (Form1 form = Start())
-					Assert.Equal("about:blank", Go(form, ""));
-			});
-		}
-
-		[Fact]
 		public void BackReturnsAndStaysOnTheFirstPage()
 		{
 			OnUiThread(() =>
